@@ -216,23 +216,25 @@ namespace Score_Board_Edit
                 try
                 {
 
-                    StreamWriter sw = new StreamWriter(filePath);
-                    // The element names must match the SelectSingleNode names in
-                    // btn_readFile_Click, or a saved file will not load back.
-                    sw.WriteLine("<scores>");
+                    using (StreamWriter sw = new StreamWriter(filePath))
+                    {
+                        // The element names must match the SelectSingleNode names in
+                        // btn_readFile_Click, or a saved file will not load back.
+                        sw.WriteLine("<scores>");
 
-                    // Escape turns markup characters into entities, so the file stays well-formed.
-                    // For example, "A&B" is stored as "A&amp;B", and InnerText returns "A&B" on
-                    // load.
-                    sw.WriteLine("<P1>" + SecurityElement.Escape(txtbx_P1_nick.Text) + "</P1>");
-                    sw.WriteLine("<P2>" + SecurityElement.Escape(txtbx_P2_nick.Text) + "</P2>");
-                    sw.WriteLine("<scrP1>" + SecurityElement.Escape(txtbx_P1_score.Text) + "</scrP1>");
-                    sw.WriteLine("<scrP2>" + SecurityElement.Escape(txtbx_P2_score.Text) + "</scrP2>");
-                    sw.WriteLine("<label>" + SecurityElement.Escape(txtBx_label.Text) + "</label>");
-                    sw.WriteLine("<misc>" + SecurityElement.Escape(txtBx_misc.Text) + "</misc>");
+                        // Escape turns markup characters into entities, so the file stays well-formed.
+                        // For example, "A&B" is stored as "A&amp;B", and InnerText returns "A&B" on
+                        // load.
+                        sw.WriteLine("<P1>" + SecurityElement.Escape(txtbx_P1_nick.Text) + "</P1>");
+                        sw.WriteLine("<P2>" + SecurityElement.Escape(txtbx_P2_nick.Text) + "</P2>");
+                        sw.WriteLine("<scrP1>" + SecurityElement.Escape(txtbx_P1_score.Text) + "</scrP1>");
+                        sw.WriteLine("<scrP2>" + SecurityElement.Escape(txtbx_P2_score.Text) + "</scrP2>");
+                        sw.WriteLine("<label>" + SecurityElement.Escape(txtBx_label.Text) + "</label>");
+                        sw.WriteLine("<misc>" + SecurityElement.Escape(txtBx_misc.Text) + "</misc>");
 
-                    sw.WriteLine("</scores>");
-                    sw.Close();
+                        sw.WriteLine("</scores>");
+                        sw.Close();
+                    }
 
                 }
                 catch (Exception err)
