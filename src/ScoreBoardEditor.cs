@@ -272,7 +272,6 @@ namespace Score_Board_Edit
         #region Bouton Fichier de travail
         private void btn_readFile_Click(object sender, EventArgs e)
         {
-            string srcPath;
             XmlDocument docSrc;
             XmlNode nodeRoot, nodeSrc;
 
@@ -301,53 +300,45 @@ namespace Score_Board_Edit
                     else
                         filePath = folderBrowserDialog_workingFolder.SelectedPath;
 
-                    srcPath = "";
-
                     // A missing or unreadable file leaves that box unchanged and does not stop the
                     // other reads.
                     try
                     {
-                        srcPath = File.ReadAllText(filePath + @"\P1.txt");
-                        txtbx_P1_nick.Text = srcPath;
+                        txtbx_P1_nick.Text = File.ReadAllText(filePath + @"\P1.txt");
                     }
                     catch (Exception err)
                     { }
 
                     try
                     {
-                        srcPath = File.ReadAllText(filePath + @"\P2.txt");
-                        txtbx_P2_nick.Text = srcPath;
+                        txtbx_P2_nick.Text = File.ReadAllText(filePath + @"\P2.txt");
                     }
                     catch (Exception err)
                     { }
 
                     try
                     {
-                        srcPath = File.ReadAllText(filePath + @"\scrP1.txt");
-                        txtbx_P1_score.Text = srcPath;
+                        txtbx_P1_score.Text = File.ReadAllText(filePath + @"\scrP1.txt");
                     }
                     catch (Exception err)
                     { }
 
                     try
                     {
-                        srcPath = File.ReadAllText(filePath + @"\scrP2.txt");
-                        txtbx_P2_score.Text = srcPath;
+                        txtbx_P2_score.Text = File.ReadAllText(filePath + @"\scrP2.txt");
                     }
                     catch (Exception err)
                     { }
 
                     try
                     {
-                        srcPath = File.ReadAllText(filePath + @"\label.txt");
-                        txtBx_label.Text = srcPath;
+                        txtBx_label.Text = File.ReadAllText(filePath + @"\label.txt");
                     }
                     catch (Exception err)
                     { }
                     try
                     {
-                        srcPath = File.ReadAllText(filePath + @"\misc.txt");
-                        txtBx_misc.Text = srcPath;
+                        txtBx_misc.Text = File.ReadAllText(filePath + @"\misc.txt");
                     }
                     catch (Exception err)
                     { }
