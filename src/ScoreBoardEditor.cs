@@ -273,7 +273,7 @@ namespace Score_Board_Edit
         private void btn_readFile_Click(object sender, EventArgs e)
         {
             XmlDocument docSrc;
-            XmlNode nodeRoot, nodeSrc;
+            XmlNode nodeRoot;
 
             // The designer checks neither radio button, so the user must choose a mode first.
             if (!(radioButton_workingFile.Checked || radioButton_workingFolder.Checked))
@@ -365,23 +365,17 @@ namespace Score_Board_Edit
 
                         // A missing element gives a null node and throws. Boxes filled before that
                         // keep their new values, and the later ones keep their old values.
-                        nodeSrc = nodeRoot.SelectSingleNode("P1");
-                        txtbx_P1_nick.Text = nodeSrc.InnerText;
+                        txtbx_P1_nick.Text = nodeRoot.SelectSingleNode("P1").InnerText;
 
-                        nodeSrc = nodeRoot.SelectSingleNode("P2");
-                        txtbx_P2_nick.Text = nodeSrc.InnerText;
+                        txtbx_P2_nick.Text = nodeRoot.SelectSingleNode("P2").InnerText;
 
-                        nodeSrc = nodeRoot.SelectSingleNode("scrP1");
-                        txtbx_P1_score.Text = nodeSrc.InnerText;
+                        txtbx_P1_score.Text = nodeRoot.SelectSingleNode("scrP1").InnerText;
 
-                        nodeSrc = nodeRoot.SelectSingleNode("scrP2");
-                        txtbx_P2_score.Text = nodeSrc.InnerText;
+                        txtbx_P2_score.Text = nodeRoot.SelectSingleNode("scrP2").InnerText;
 
-                        nodeSrc = nodeRoot.SelectSingleNode("label");
-                        txtBx_label.Text = nodeSrc.InnerText;
+                        txtBx_label.Text = nodeRoot.SelectSingleNode("label").InnerText;
 
-                        nodeSrc = nodeRoot.SelectSingleNode("misc");
-                        txtBx_misc.Text = nodeSrc.InnerText;
+                        txtBx_misc.Text = nodeRoot.SelectSingleNode("misc").InnerText;
                     }
                     catch (Exception err)
                     {
