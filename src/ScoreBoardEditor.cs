@@ -233,7 +233,6 @@ namespace Score_Board_Edit
                         sw.WriteLine("<misc>" + SecurityElement.Escape(txtBx_misc.Text) + "</misc>");
 
                         sw.WriteLine("</scores>");
-                        sw.Close();
                     }
 
                 }
